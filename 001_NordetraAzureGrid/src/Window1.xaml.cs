@@ -518,14 +518,13 @@ namespace Nordetra.AzureGrid
                         tasks = LoadTasks(SelectedJob.JobId);
                         int columnCount, rowCount;
                         // Columns are the floor of the square root of the task count, and rows
-                        // match that number, so the grid holds columnCount squared cells at most.
-                        // For example, 10 tasks gives 3 columns and 3 rows, 9 cells, and the tenth
-                        // task is not drawn.
+                        // are as many as it takes to hold every task. For example, 10 tasks gives
+                        // 3 columns and 4 rows, and the last row holds only the tenth task.
                         columnCount = (int)Math.Sqrt((double)tasks.Count);
-                        rowCount = columnCount;
                         // With zero tasks the square root is 0, so both counts are raised to 1 to
                         // keep one empty 30-pixel cell instead of a grid with no rows or columns.
                         if (columnCount < 1) columnCount = 1;
+                        rowCount = (tasks.Count + columnCount - 1) / columnCount;
                         if (rowCount < 1) rowCount = 1;
                         for (int row = 0; row < rowCount; row++)
                         {
