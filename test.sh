@@ -5,7 +5,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 npm ci --no-audit --no-fund
 dotnet build NordetraAzureGrid.slnx
-node_modules/.bin/azurite-queue --inMemoryPersistence --skipApiVersionCheck --queueHost 127.0.0.1 --queuePort 10001 &
+node_modules/.bin/azurite-queue --inMemoryPersistence --skipApiVersionCheck --disableTelemetry --queueHost 127.0.0.1 --queuePort 10001 &
 azurite=$!
 dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll 14330 &
 sqlserver=$!
