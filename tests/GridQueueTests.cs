@@ -102,6 +102,34 @@ namespace Nordetra.AzureGrid.Tests
         }
 
         [Fact]
+        public void JobList_ListsTheLatestStartFirstAndJobsNotStartedLast()
+        {
+            GridLoader loader = new AppLoader();
+            string earlier = StartJob(loader);
+            string later = StartJob(loader);
+            string notStarted = "Job " + Guid.NewGuid().ToString();
+            GridDatabaseTests.InsertJob(notStarted);
+
+            // Window1's LoadJobList query, sent as a batch without parameters
+            List<string> jobIds = new List<string>();
+            using (SqlConnection conn = new SqlConnection(ConnectionString))
+            {
+                conn.Open();
+                using (SqlCommand cmd = conn.CreateCommand())
+                {
+                    cmd.CommandText = "SELECT * FROM Jobs ORDER BY StartTime DESC";
+                    using (SqlDataReader reader = cmd.ExecuteReader())
+                    {
+                        while (reader.Read()) jobIds.Add(new Job(reader).JobId);
+                    }
+                }
+            }
+
+            Assert.True(jobIds.IndexOf(later) < jobIds.IndexOf(earlier));
+            Assert.True(jobIds.IndexOf(earlier) < jobIds.IndexOf(notStarted));
+        }
+
+        [Fact]
         public void ClearQueues_EmptiesTheTaskAndResultsQueues()
         {
             GridLoader loader = new AppLoader();
