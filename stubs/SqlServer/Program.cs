@@ -281,12 +281,16 @@ namespace Nordetra.Stubs.SqlServer
         /// </summary>
         private static long WriteResultSet(BinaryWriter reply, SqliteDataReader reader)
         {
+            // The type and size of each column are worked out once, so every ROW matches what
+            // COLMETADATA declared.
             byte[] types = new byte[reader.FieldCount];
+            byte[] sizes = new byte[reader.FieldCount];
             reply.Write((byte)0x81);
             reply.Write((ushort)reader.FieldCount);
             for (int i = 0; i < reader.FieldCount; i++)
             {
                 types[i] = ColumnType(reader.GetDataTypeName(i));
+                sizes[i] = ValueSize(types[i], reader.GetDataTypeName(i));
                 reply.Write((uint)0);
                 reply.Write((ushort)0x0001);    // nullable
                 reply.Write(types[i]);
@@ -297,7 +301,7 @@ namespace Nordetra.Stubs.SqlServer
                 }
                 else
                 {
-                    reply.Write(ValueSize(types[i], reader.GetDataTypeName(i)));
+                    reply.Write(sizes[i]);
                 }
                 WriteBVarChar(reply, reader.GetName(i));
             }
@@ -307,7 +311,7 @@ namespace Nordetra.Stubs.SqlServer
                 reply.Write((byte)0xD1);
                 for (int i = 0; i < reader.FieldCount; i++)
                 {
-                    WriteValue(reply, types[i], ValueSize(types[i], reader.GetDataTypeName(i)), reader, i);
+                    WriteValue(reply, types[i], sizes[i], reader, i);
                 }
                 count++;
             }
