@@ -219,9 +219,6 @@ namespace Nordetra.AzureGrid
                 }
                 else
                 {
-                    // LastJobStarted is set before the INSERT, so if the insert fails, entering
-                    // the same id again is still turned away by the check above.
-                    LastJobStarted = jobId;
                     try
                     {
                         using (SqlConnection conn = new SqlConnection(ConnectionString))
@@ -238,6 +235,9 @@ namespace Nordetra.AzureGrid
                                 cmd.Parameters.AddWithValue("@Description", jobDescription ?? string.Empty);
                                 cmd.ExecuteNonQuery();
                             }
+                            // LastJobStarted is set only once the INSERT has succeeded, so an id
+                            // whose insert failed can be entered again.
+                            LastJobStarted = jobId;
                             conn.Close();
                             Job job = Job.LoadJob(ConnectionString, jobId);
                             ListBoxItem item = new ListBoxItem();
