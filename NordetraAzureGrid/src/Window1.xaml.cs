@@ -70,7 +70,7 @@ namespace Nordetra.AzureGrid
             BackgroundStartupTimer.Start();
             // Timer for grid display updates
             DisplayRefreshTimer = new DispatcherTimer();
-            DisplayRefreshTimer.Interval = TimeSpan.FromSeconds((double)DisplayRefreshInterval);
+            DisplayRefreshTimer.Interval = TimeSpan.FromSeconds(DisplayRefreshInterval);
             // The refresh timer is created here but not started. It starts only when a job is
             // selected or started.
             DisplayRefreshTimer.Tick += new EventHandler(DisplayRefreshTimer_Tick);
@@ -387,7 +387,7 @@ namespace Nordetra.AzureGrid
                         this.JobRunningStats.Text = job.TasksPending.ToString() + " tasks pending, " + 
                                                     job.TasksRunning.ToString() + " tasks in progress, " + 
                                                     job.TasksComplete.ToString() + " tasks completed (" + progress.ToString() + "% complete)";
-                        this.StartedProgress.Value = (double)progress;
+                        this.StartedProgress.Value = progress;
                     }
                     else
                     {
@@ -520,7 +520,7 @@ namespace Nordetra.AzureGrid
                         // Columns are the floor of the square root of the task count, and rows
                         // are as many as it takes to hold every task. For example, 10 tasks gives
                         // 3 columns and 4 rows, and the last row holds only the tenth task.
-                        columnCount = (int)Math.Sqrt((double)tasks.Count);
+                        columnCount = (int)Math.Sqrt(tasks.Count);
                         // With zero tasks the square root is 0, so both counts are raised to 1 to
                         // keep one empty 30-pixel cell instead of a grid with no rows or columns.
                         if (columnCount < 1) columnCount = 1;
