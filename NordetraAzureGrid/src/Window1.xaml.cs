@@ -148,7 +148,6 @@ namespace Nordetra.AzureGrid
             ObservableCollection<Task> items = new ObservableCollection<Task>();
             try
             {
-                Task task;
                 using (SqlConnection conn = new SqlConnection(ConnectionString))
                 {
                     conn.Open();
@@ -164,8 +163,7 @@ namespace Nordetra.AzureGrid
                             {
                                 while (reader.Read())
                                 {
-                                    task = new Task(reader);
-                                    items.Add(task);
+                                    items.Add(new Task(reader));
                                 }
                             }
                         }
